@@ -126,5 +126,34 @@ namespace ProblemMiniGen
 
 			return firstname[r1] + firstmid[r2] + firstend[r3] + femend[r5] + female[r6] + guy[r7];
 		}
+
+		public object genModernFirstName(int gender, int seed)
+		{
+			System.Random random = new Random(seed);
+			string[] female = new string[] { "Emma", "Olivia", "Sophia", "Isabella", "Mia", "Charlotte", "Amelia", "Harper", "Evelyn", "Abigail", "Emily", "Ella", "Madison", "Scarlett", "Grace", "Chloe", "Lily", "Hannah", "Zoe", "Natalie", "Sarah", "Jessica", "Ashley", "Jennifer", "Megan", "Rachel", "Laura", "Rebecca", "Nicole", "Samantha" };
+			string[] guy = new string[] { "Liam", "Noah", "William", "James", "Oliver", "Benjamin", "Elijah", "Lucas", "Mason", "Logan", "Alexander", "Ethan", "Jacob", "Michael", "Daniel", "Henry", "Jackson", "Sebastian", "Aiden", "Matthew", "David", "Joseph", "Andrew", "Ryan", "Tyler", "Brandon", "Kevin", "Justin", "Eric", "Nathan" };
+
+			switch (gender)
+			{
+				case 0:
+					return female[random.Next(0, female.Length)];
+
+				case 1:
+					return guy[random.Next(0, guy.Length)];
+
+				default:
+					string[] either = array_merge(female, guy);
+					return either[random.Next(0, either.Length)];
+			}
+		}
+
+		public object genLastName(int seed)
+		{
+			System.Random random = new Random(seed);
+			string[] lastfirst = new string[] { "black", "white", "green", "gold", "silver", "iron", "stone", "wood", "ash", "oak", "thorn", "hawk", "fox", "wolf", "bright", "brook", "hill", "marsh", "mill", "red", "cross", "north", "west", "lang", "ward", "hart", "bell", "fair", "dun", "win" };
+			string[] lastend = new string[] { "wood", "field", "ford", "ley", "ton", "well", "worth", "smith", "wright", "man", "by", "ham", "shaw", "more", "dale", "brook", "stone", "water", "bury", "wick", "hurst", "ridge", "er", "son", "s" };
+
+			return ucfirst(lastfirst[random.Next(0, lastfirst.Length)] + lastend[random.Next(0, lastend.Length)]);
+		}
 	}
 }
