@@ -150,7 +150,7 @@ namespace ProblemMiniGen
 		public object genLastName(int seed)
 		{
 			System.Random random = new Random(seed);
-			string[] lastfirst = new string[] { "black", "white", "green", "gold", "silver", "iron", "stone", "wood", "ash", "oak", "thorn", "hawk", "fox", "wolf", "bright", "brook", "hill", "marsh", "mill", "red", "cross", "north", "west", "lang", "ward", "hart", "bell", "fair", "dun", "win" };
+			string[] lastfirst = new string[] { "black", "white", "green", "gold", "silver", "iron", "ash", "oak", "thorn", "hawk", "fox", "wolf", "bright", "hill", "marsh", "mill", "red", "cross", "north", "west", "lang", "ward", "hart", "bell", "fair", "dun", "win" };
 			string[] lastend = new string[] { "wood", "field", "ford", "ley", "ton", "well", "worth", "smith", "wright", "man", "by", "ham", "shaw", "more", "dale", "brook", "stone", "water", "bury", "wick", "hurst", "ridge", "er", "son", "s" };
 
 			return ucfirst(lastfirst[random.Next(0, lastfirst.Length)] + lastend[random.Next(0, lastend.Length)]);
