@@ -79,7 +79,7 @@ namespace ProblemMiniGen
         private string[] array_merge(string[] array1, string[] array2)
         {
             // The result holds array1 followed by array2; lengths 3 and 2 give 5 slots.
-            string[] s = new string[checked(array1.Length + array2.Length - 1 + 1)];
+            string[] s = new string[checked(array1.Length + array2.Length)];
             array1.CopyTo(s, 0);
             array2.CopyTo(s, array1.Length);
 
