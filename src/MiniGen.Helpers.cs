@@ -17,14 +17,14 @@ namespace ProblemMiniGen
 
             if (rand.Next(0, 2) == 1)
             {
-                name = Conversions.ToString(name + genModernFirstName(gender, rand.Next()));
+                name = name + genModernFirstName(gender, rand.Next());
             }
             else
             {
-                name = Conversions.ToString(name + genName(gender, rand.Next()));
+                name = name + genName(gender, rand.Next());
             }
 
-            name = Conversions.ToString(name + " " + genLastName(rand.Next()));
+            name = name + " " + genLastName(rand.Next());
 
             return name;
         }
