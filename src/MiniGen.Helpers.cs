@@ -32,16 +32,13 @@ namespace ProblemMiniGen
         public string splic(ref string[] stuff, int min, int max, int seed)
         {
             string s = "";
-            Random rand;
-            rand = new Random(seed);
-            int size;
+            Random rand = new Random(seed);
             // Returns between min and max inclusive; max + 1 is checked, so int.MaxValue throws
             // OverflowException.
-            size = rand.Next(min, checked(max + 1));
+            int size = rand.Next(min, checked(max + 1));
             for (int i = 0; i <= size; i = checked(i + 1))
             {
-                int rand2;
-                rand2 = rand.Next(0, stuff.Length);
+                int rand2 = rand.Next(0, stuff.Length);
                 // Blank entries mark words already used, so each pick in a call is distinct.
                 while (string.IsNullOrEmpty(stuff[rand2]))
                 {
@@ -70,8 +67,7 @@ namespace ProblemMiniGen
 
         public string gen(string[] stuff, int seed)
         {
-            Random rand;
-            rand = new Random(seed);
+            Random rand = new Random(seed);
             // The same seed and list always pick the same entry.
             return stuff[rand.Next(0, stuff.Length)];
         }
